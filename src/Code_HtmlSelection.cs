@@ -1,5 +1,4 @@
 using system=global::System;
-using mshtml=global::mshtml;
 using forms=global::System.Windows.Forms;
 using drawing=global::System.Drawing;
 

@@ -275,6 +275,25 @@ namespace WindowsApplication587
 		/// </summary>
 		private CIni iniFile;
 		
+		public MainForm()
+		{
+			InitializeComponent();
+			iniFile = new CIni(Application.StartupPath + "\\profile.ini");
+			
+			voicetoolStripComboBox.Items.AddRange(VoiceClass.voiceNames);
+			voicetoolStripComboBox.SelectedItem = iniFile.ReadValue("Voice", "VoiceName", VoiceClass.getDefaultVoice());
+			if (voicetoolStripComboBox.SelectedIndex == -1) {
+				voicetoolStripComboBox.SelectedItem = VoiceClass.getDefaultVoice();
+			}
+			cursortoolStripComboBox.Items.AddRange(CursorList());
+			
+			VoiceClass.SpVoiceObj.StartStream += new SpeechStreamEventHandler(SpVoiceObj_StartStream);
+			VoiceClass.SpVoiceObj.EndStream += new SpeechStreamEventHandler(SpVoiceObj_EndStream);
+			
+			GetAllFromPersonalIniFile();
+			AppendTabPage();
+			VoiceClass.VoiceClassObj.SpeakText_Default(timeOfDay());
+		}
 		
 		/// <summary>
 		/// Save settings when close app
@@ -1805,7 +1824,7 @@ namespace WindowsApplication587
 			}
 			
 			try {
-				string urlPath = iniFile.ReadValue("PersonalSettings", "DefaultURL", DefaultURL);
+				string urlPath = iniFile.ReadValue("NetSettings", "DefaultUrl", DefaultURL);
 				if (urlPath != "") {
 					_Browser_Url = urlPath;
 				}
