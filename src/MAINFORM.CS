@@ -996,7 +996,7 @@ namespace WindowsApplication587
 			this.pauseToolStripMenuItem.Name = "pauseToolStripMenuItem";
 			this.pauseToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Z | System.Windows.Forms.Keys.Alt)));
 			this.pauseToolStripMenuItem.Size = new System.Drawing.Size(294, 22);
-			this.pauseToolStripMenuItem.Text = "П&ауза";
+			this.pauseToolStripMenuItem.Text = "Пауза";
 			this.pauseToolStripMenuItem.ToolTipText = "Пауза или возобновление произношения. Альт зэт";
 			this.pauseToolStripMenuItem.MouseHover += new System.EventHandler(this.pauseToolStripMenuItem_MouseHover);
 			this.pauseToolStripMenuItem.Click += new System.EventHandler(this.pauseToolStripMenuItem_Click);

@@ -105,7 +105,6 @@ namespace SpeechLib
         private static extern int kill(int pid, int sig);
 
         private static List<SpObjectToken> _Voices;
-        private static Dictionary<string, string> _Languages;
 
         private readonly object _Lock = new object();
         private readonly Queue<string> _Queue = new Queue<string>();
@@ -252,7 +251,6 @@ namespace SpeechLib
         {
             if (_Voices != null) return _Voices;
             List<SpObjectToken> voices = new List<SpObjectToken>();
-            Dictionary<string, string> languages = new Dictionary<string, string>();
             try
             {
                 ProcessStartInfo psi = new ProcessStartInfo("espeak-ng", "--voices");
@@ -268,7 +266,6 @@ namespace SpeechLib
                         string[] cols = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         if (cols.Length < 5) continue;
                         voices.Add(new SpObjectToken(cols[4], cols[3]));
-                        if (!languages.ContainsKey(cols[1])) languages[cols[1]] = cols[4];
                     }
                     p.WaitForExit();
                 }
@@ -276,21 +273,19 @@ namespace SpeechLib
             catch (Exception)
             {
             }
-            _Languages = languages;
             _Voices = voices;
             return voices;
         }
 
         /// <summary>
-        /// The voice of the current culture's language where espeak-ng has one, else its default.
+        /// The voice of the current culture's language where espeak-ng has one, else its default
+        /// (its voice file "en"): the voice whose file espeak-ng names by the language code.
         /// </summary>
         internal static string DefaultVoiceId()
         {
-            LoadVoices();
-            string id;
-            if (_Languages.TryGetValue(CultureInfo.CurrentCulture.TwoLetterISOLanguageName, out id)) return id;
-            if (_Languages.TryGetValue("en", out id)) return id;
-            return "en";
+            SpObjectToken voice = LoadVoices().Find(v => v.Id.EndsWith("/" + CultureInfo.CurrentCulture.TwoLetterISOLanguageName))
+                ?? LoadVoices().Find(v => v.Id.EndsWith("/en"));
+            return voice != null ? voice.Id : "en";
         }
     }
 }
