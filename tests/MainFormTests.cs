@@ -115,6 +115,22 @@ namespace WindowsApplication587.Tests
         }
 
         [Fact]
+        public void CtrlGSpeaksTheClipboard()
+        {
+            Ui.Run(() => {
+                MainForm form = Ui.Start("Старт");
+                try
+                {
+                    Clipboard.SetText("Текст из буфера");
+                    Ui.Quiet();
+                    Ui.Key(form, Keys.Control | Keys.G);
+                    Assert.Equal(new[] { "Текст из буфера" }, Ui.Speech);
+                }
+                finally { form.Dispose(); }
+            });
+        }
+
+        [Fact]
         public void PauseResumeAndStopControlTheRunningSpeech()
         {
             string path = Environment.GetEnvironmentVariable("PATH");
