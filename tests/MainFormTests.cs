@@ -29,7 +29,7 @@ namespace WindowsApplication587.Tests
                     Assert.Equal(VoiceClass.getDefaultVoice(), voices.SelectedItem);
                     Assert.Equal(28, F<ToolStripComboBox>(form, "cursortoolStripComboBox").Items.Count);
                     Assert.Contains(Ui.Speech, s => new[] { "Доброе утро", "Добрый день", "Добрый вечер", "Доброй ночи" }.Contains(s));
-                    Assert.Contains("Загружается новая страница", Ui.Speech);
+                    Assert.Contains(form.navigatingtoolStripTextBox.Text, Ui.Speech);
                 }
                 finally { form.Dispose(); }
             });
@@ -115,7 +115,7 @@ namespace WindowsApplication587.Tests
         }
 
         [Fact]
-        public void CtrlGSpeaksTheClipboard()
+        public void CtrlGSpeaksTheClipboardWhilePageSpeechIsOn()
         {
             Ui.Run(() => {
                 MainForm form = Ui.Start("Старт");
@@ -125,8 +125,17 @@ namespace WindowsApplication587.Tests
                     Ui.Quiet();
                     Ui.Key(form, Keys.Control | Keys.G);
                     Assert.Equal(new[] { "Текст из буфера" }, Ui.Speech);
+
+                    Ui.Key(form, Keys.Alt | Keys.D5);
+                    Ui.Quiet();
+                    Ui.Key(form, Keys.Control | Keys.G);
+                    Assert.Empty(Ui.Speech);
                 }
-                finally { form.Dispose(); }
+                finally
+                {
+                    Ui.Key(form, Keys.Alt | Keys.D5);
+                    form.Dispose();
+                }
             });
         }
 
