@@ -281,7 +281,7 @@ namespace WindowsApplication587
 			iniFile = new CIni(Application.StartupPath + "\\profile.ini");
 			
 			voicetoolStripComboBox.Items.AddRange(VoiceClass.voiceNames);
-			voicetoolStripComboBox.SelectedItem = iniFile.ReadValue("Voice", "VoiceName", VoiceClass.getDefaultVoice());
+			voicetoolStripComboBox.SelectedItem = iniFile.ReadValue("Voice", "VoiceName", "");
 			if (voicetoolStripComboBox.SelectedIndex == -1) {
 				voicetoolStripComboBox.SelectedItem = VoiceClass.getDefaultVoice();
 			}
