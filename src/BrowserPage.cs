@@ -205,11 +205,11 @@ namespace WindowsApplication587
         {
             if (!MainForm.contextMenu)
             {
-                // StatusText is assumed to hold an absolute URI here; a non-URI status text makes
-                // the Uri constructor throw.
-                if (_Browser != null && _Browser.StatusText.Length > 0)
+                // Only a status text that holds an absolute URI redirects the popup; any other text
+                // leaves the new window as it is.
+                system.Uri newUrl;
+                if (_Browser != null && _Browser.StatusText.Length > 0 && system.Uri.TryCreate(_Browser.StatusText, system.UriKind.Absolute, out newUrl))
                 {
-                    system.Uri newUrl = new system.Uri(_Browser.StatusText);
                     if (newUrl.Host == "portal.example")
                     {
                         e.Cancel = true;
@@ -288,9 +288,9 @@ namespace WindowsApplication587
             // this call marks the next element to read.
             MainForm.ArrayFromBodyObj = getArrayFromBody2();
 
-            if (MainForm.ArrayFromBodyObj != null)
+            // Slot 0 is missing or null when no element qualified, and then nothing is read.
+            if (MainForm.ArrayFromBodyObj != null && MainForm.ArrayFromBodyObj.Length > 0 && MainForm.ArrayFromBodyObj[0] != null)
             {
-               // Slot 0 is null when no element qualified, and the zoom step below then fails.
                MainForm.HtmlElementForm1 = (System.Windows.Forms.HtmlElement)MainForm.ArrayFromBodyObj[0];
                 MainForm.HtmlElementForm1.Style = "zoom:" + MainForm.zoomNumber + "%";
                 MainForm.HtmlElementForm1.ScrollIntoView(true);

@@ -134,7 +134,7 @@ namespace WindowsApplication587 {
 			
 				// Only text starting with a letter or digit is spoken, skipping punctuation and
 				// space.
-				if (_SelectedTextRange.text != null && char.IsLetterOrDigit(_SelectedTextRange.text, 0)) VoiceClass.VoiceClassObj.SpeakTextAsyncPurge(_SelectedTextRange.text);
+				if (_SelectedTextRange.text != null && _SelectedTextRange.text != "" && char.IsLetterOrDigit(_SelectedTextRange.text, 0)) VoiceClass.VoiceClassObj.SpeakTextAsyncPurge(_SelectedTextRange.text);
 
 				// The bookmark restores the range position after pasteHTML moves it past the
 				// inserted markup.

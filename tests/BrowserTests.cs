@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -118,6 +120,17 @@ namespace WindowsApplication587.Tests
                     Ui.Quiet();
                     Ui.Key(form, Keys.F11);
                     Assert.Equal(new[] { "Вложенный абзац & текст." }, Ui.Speech);
+
+                    // A page where no element qualifies, with or without any element in its body.
+                    foreach (string body in new[] { "Только текст.<br>", "Только текст." })
+                    {
+                        string title = "Текст " + body.Length;
+                        Go(form, Ui.Page(body.Length + ".html", "<html><head><title>" + title + "</title></head><body>" + body + "</body></html>"));
+                        Assert.True(Ui.Until(() => form.bp.Text == title && Ui.View(form).Items.Count > 0));
+                        Ui.Quiet();
+                        Ui.Click(form, "Только текст.", MouseButtons.Right);
+                        Assert.Empty(Ui.Speech);
+                    }
                 }
                 finally { form.Dispose(); }
             });
@@ -192,6 +205,14 @@ namespace WindowsApplication587.Tests
                     Ui.Click(form, "Во всплывающем окне", MouseButtons.Left, true);
                     Assert.True(Ui.Until(() => form.bp.Text == "Вторая"));
                     Assert.Equal(1, Ui.Field<TabControl>(form, "_TabControl").TabCount);
+
+                    // A status text that is no address leaves the new window alone.
+                    WebBrowser browser = form.bp._Browser;
+                    typeof(WebBrowserBase).GetField("status", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(browser, "Готово");
+                    CancelEventArgs e = new CancelEventArgs();
+                    typeof(WebBrowser).GetMethod("OnNewWindow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(browser, new object[] { e });
+                    Assert.False(e.Cancel);
+                    Assert.Equal("Вторая", form.bp.Text);
                 }
                 finally { form.Dispose(); }
             });
@@ -210,6 +231,37 @@ namespace WindowsApplication587.Tests
                 }
                 finally { form.Dispose(); }
             });
+        }
+
+        /// <summary>
+        /// A text range of Internet Explorer's document, as word reading holds it: only what WrapHtml uses.
+        /// </summary>
+        class Range : mshtml.IHTMLTxtRange
+        {
+            public string Pasted;
+            public string text { get; set; }
+            public string htmlText { get { return text; } }
+            public string getBookmark() { return "mark"; }
+            public bool moveToBookmark(string Bookmark) { return true; }
+            public void pasteHTML(string html) { Pasted = html; }
+            public void moveToPoint(int x, int y) { throw new System.NotSupportedException(); }
+            public void scrollIntoView(bool fStart) { throw new System.NotSupportedException(); }
+            public mshtml.IHTMLTxtRange duplicate() { throw new System.NotSupportedException(); }
+            public void setEndPoint(string how, mshtml.IHTMLTxtRange SourceRange) { throw new System.NotSupportedException(); }
+            public bool expand(string Unit) { throw new System.NotSupportedException(); }
+            public void select() { throw new System.NotSupportedException(); }
+            public mshtml.IHTMLElement parentElement() { throw new System.NotSupportedException(); }
+            public int move(string Unit, int Count) { throw new System.NotSupportedException(); }
+        }
+
+        [Fact]
+        public void WordWrapLeavesAnEmptyRangeAlone()
+        {
+            HtmlSelection selection = (HtmlSelection)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(HtmlSelection));
+            Range range = new Range { text = "" };
+            typeof(HtmlSelection).GetField("_SelectedTextRange", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(selection, range);
+            selection.WrapHtml("<font id={0}>{1}</font>");
+            Assert.Null(range.Pasted);
         }
     }
 }
